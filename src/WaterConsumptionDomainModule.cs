@@ -2,7 +2,6 @@ using Zalvotia.Ics.AlarmClose;
 using Volo.Abp;
 using Volo.Abp.Domain;
 using Volo.Abp.Modularity;
-using Volo.Abp.VirtualFileSystem;
 
 namespace Zalvotia.Ics.WaterConsumption
 {

@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.WaterConsumption
+{
+    public class WaterConsumptionDomainSharedModule : AbpModule
+    {
+    }
+}
